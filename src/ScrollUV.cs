@@ -1,0 +1,21 @@
+using UnityEngine;
+
+[System.Serializable]
+public class ScrollUV : MonoBehaviour
+{
+    public float scrollSpeed_X;
+    public float scrollSpeed_Y;
+
+    public ScrollUV()
+    {
+        this.scrollSpeed_X = 0.5f;
+        this.scrollSpeed_Y = 0.5f;
+    }
+
+    public virtual void Update()
+    {
+        // The offsets are computed from elapsed time but never applied to anything.
+        var offY = Time.time * this.scrollSpeed_X;
+        var offX = Time.time * this.scrollSpeed_Y;
+    }
+}
