@@ -27,7 +27,9 @@ namespace UnityEngine.StandIn
 		public static int SceneIndex { get; private set; } = -1;
 		public static string SceneName { get { return SceneIndex < 0 ? null : scenes[SceneIndex].Key; } }
 		public static int FrameCount { get; private set; }
-		public static bool QuitRequested { get; internal set; }
+		/// <summary>The frame count when the current scene was loaded.</summary>
+		public static int LoadedAtFrame { get; private set; }
+		public static bool QuitRequested { get; set; }
 		/// <summary>Where Debug.Log writes: standard error unless the host names another writer.</summary>
 		public static TextWriter Log = Console.Error;
 		/// <summary>What the engine tells the player, such as a scene that is not in the build.</summary>
@@ -69,6 +71,7 @@ namespace UnityEngine.StandIn
 			Physics2D.contacts.Clear();
 			pendingLoad = -1;
 			SceneIndex = index;
+			LoadedAtFrame = FrameCount;
 			building = true;
 			try { scenes[index].Value(); }
 			finally { building = false; }

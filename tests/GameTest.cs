@@ -1,0 +1,52 @@
+using System.IO;
+using System.Linq;
+using BouHost;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+// The scripts keep their state in statics and PlayerPrefs, so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Each test plays the game through the console host, from a fresh set of preferences.</summary>
+public abstract class GameTest
+{
+	protected readonly Host host;
+
+	protected GameTest()
+	{
+		PlayerPrefs.UseFile(null);
+		PlayerPrefs.DeleteAll();
+		Time.timeScale = 1;
+		Engine.QuitRequested = false;
+		Engine.Log = TextWriter.Null;
+		UnityEngine.Random.InitState(1);
+		host = new Host();
+	}
+
+	/// <summary>Runs the commands in turn and returns all they printed.</summary>
+	protected string Run(params string[] commands)
+	{
+		return string.Concat(commands.Select(host.Run));
+	}
+
+	/// <summary>Starts the game and, if the language screen shows, picks English.</summary>
+	protected void StartAtHome()
+	{
+		host.Start();
+		if (Engine.SceneName == "Language") Run("press English");
+		Assert.Equal("GameSelectMenu", Engine.SceneName);
+	}
+
+	protected static int Pref(string key) { return PlayerPrefs.GetInt(key); }
+
+	protected static GameObject Shown(string name)
+	{
+		return Engine.SceneObjects.FirstOrDefault(o => o.name == name && o.activeInHierarchy);
+	}
+
+	protected static T Script<T>() where T : Component
+	{
+		return Engine.SceneObjects.Select(o => o.GetComponent<T>()).First(c => c != null);
+	}
+}
