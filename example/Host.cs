@@ -132,8 +132,8 @@ namespace BouHost
 				.ThenBy(o => camera != null && Visible(camera, o) ? 0 : 1)
 				.ThenBy(o => o.transform.position.y)
 				.FirstOrDefault();
-			if (target == null) throw new ArgumentException("Nothing named " + name + " is shown.");
 			if (camera == null) throw new ArgumentException("This scene has no main camera.");
+			if (target == null || !Visible(camera, target)) throw new ArgumentException("Nothing named " + name + " is shown.");
 			Vector3 screen = camera.WorldToScreenPoint(target.transform.position);
 			return new Vector3(screen.x, screen.y, 0);
 		}

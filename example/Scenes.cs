@@ -35,6 +35,11 @@ namespace BouHost
 			language.canvas_scaler = CanvasScaler();
 			Picture("Turkish", Art.Sprite("bayrak_tr"));
 			Picture("English", Art.Sprite("bayrak_en"));
+			GameObject bou = Thing("Bou", Art.Sprite("bou"), 0, 0);
+			BlinkingEyes eyes = bou.AddComponent<BlinkingEyes>();
+			eyes.LeftEye = Thing("SolGoz", Art.Sprite("goz_acik"), -0.4f, 0.5f, parent: bou);
+			eyes.RightEye = Thing("SagGoz", Art.Sprite("goz_acik"), 0.4f, 0.5f, parent: bou);
+			eyes.MealSequence = new int[0];
 		}
 
 		static void GameSelectMenu()
@@ -259,11 +264,6 @@ namespace BouHost
 			screen.score_t = Label("Skor");
 			screen.coin_t = Label("Altin");
 			screen.hits_t = Label("Mesaj");
-			GameObject bou = Thing("Bou", Art.Sprite("bou"), 0, 0);
-			BlinkingEyes eyes = bou.AddComponent<BlinkingEyes>();
-			eyes.LeftEye = Thing("SolGoz", Art.Sprite("goz_acik"), -0.4f, 0.5f, parent: bou);
-			eyes.RightEye = Thing("SagGoz", Art.Sprite("goz_acik"), 0.4f, 0.5f, parent: bou);
-			eyes.MealSequence = new int[0];
 		}
 
 		static void HighScore()

@@ -19,6 +19,8 @@ public abstract class GameTest
 		PlayerPrefs.DeleteAll();
 		Time.timeScale = 1;
 		Engine.QuitRequested = false;
+		Engine.Errors.Clear();
+		Screen.SetResolution(1080, 1920, true);
 		Engine.Log = TextWriter.Null;
 		UnityEngine.Random.InitState(1);
 		host = new Host();
