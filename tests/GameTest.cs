@@ -47,6 +47,23 @@ public abstract class GameTest
 		return Engine.SceneObjects.FirstOrDefault(o => o.name == name && o.activeInHierarchy);
 	}
 
+	protected static string SpriteOf(string name)
+	{
+		return Shown(name).GetComponent<SpriteRenderer>().sprite.name;
+	}
+
+	protected static string TextOf(string name)
+	{
+		return Engine.SceneObjects.First(o => o.name == name).GetComponent<UnityEngine.UI.Text>().text;
+	}
+
+	/// <summary>Holds the pointer over a world point for the given frames (a touch that goes on).</summary>
+	protected static void Hold(Vector3 world, bool pressed, int frames = 1)
+	{
+		Input.SetPointer(Camera.main.WorldToScreenPoint(world), pressed);
+		for (int i = 0; i < frames; i++) Engine.Step();
+	}
+
 	protected static T Script<T>() where T : Component
 	{
 		return Engine.SceneObjects.Select(o => o.GetComponent<T>()).First(c => c != null);
