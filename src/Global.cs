@@ -703,10 +703,8 @@ void Start () {
 		shopisimleri5[11]= "DU";
 		shopisimleri5[12]= "banana";
 		
-		// This branch writes shopisimleri6 only through index 10 and does not write shopisimleri7
-		// to shopisimleri12 at all. On a first run those slots stay null. If Start has already run
-		// with the Turkish branch, they keep the Turkish strings instead, because the arrays are
-		// static and shared.
+		// As in the Turkish branch, shopisimleri6 slots 11 and 12 and tables 7 to 12 repeat the
+		// matching food names slot for slot; they are copied in, each table keeping its own array.
 		shopisimleri6[0]= "Original";
 		shopisimleri6[1]= "Shower Head-2";
 		shopisimleri6[2]= "Shower Head-3";
@@ -718,6 +716,13 @@ void Start () {
 		shopisimleri6[8]= "Shower Head-9";
 		shopisimleri6[9]= "Shower Head-10";
 		shopisimleri6[10]= "Shower Heads-11";
+		System.Array.Copy(yemekisimleri6, 11, shopisimleri6, 11, 2);
+		yemekisimleri7.CopyTo(shopisimleri7, 0);
+		yemekisimleri8.CopyTo(shopisimleri8, 0);
+		yemekisimleri9.CopyTo(shopisimleri9, 0);
+		yemekisimleri10.CopyTo(shopisimleri10, 0);
+		yemekisimleri11.CopyTo(shopisimleri11, 0);
+		yemekisimleri12.CopyTo(shopisimleri12, 0);
 
 	// Both messages are set at the end of the English branch. Any exception thrown earlier in
 	// Start would leave them at their previous value, which is null on a first run.
