@@ -14,8 +14,9 @@ public class ScrollUV : MonoBehaviour
 
     public virtual void Update()
     {
-        // The offsets are computed from elapsed time but never applied to anything.
+        // The offsets grow with elapsed time and scroll the texture of this object's renderer.
         var offY = Time.time * this.scrollSpeed_X;
         var offX = Time.time * this.scrollSpeed_Y;
+        this.GetComponent<Renderer>().material.mainTextureOffset = new Vector2(offX, offY);
     }
 }
