@@ -21,8 +21,16 @@ public abstract class GameTest
 		Engine.QuitRequested = false;
 		Engine.Errors.Clear();
 		Screen.SetResolution(1080, 1920, true);
+		Input.SetPointer(Vector3.zero, false);
 		Engine.Log = TextWriter.Null;
 		UnityEngine.Random.InitState(1);
+		// The round state of a fresh install: the scripts' statics outlive scenes, not the process.
+		GameController.score_p = GameController.coin_p = 0;
+		GameController.gameover_b = GameController.MusicOn = false;
+		GameController2.puan = GameController2.score = 0;
+		GameController2.Game_over = false;
+		Player.score = 0;
+		Player.Game_over = GameOver.pause = false;
 		host = new Host();
 	}
 
