@@ -79,9 +79,9 @@ namespace BouHost
 					Engine.Broadcast("OnApplicationFocus", true);
 					Frames(1);
 					break;
-				case "wait": Frames((int)Math.Round(Seconds(Arg(args, 0)) / Engine.FrameTime)); break;
+				case "wait": Frames((int)Math.Round(NumberIn(Arg(args, 0)) / Engine.FrameTime)); break;
 				case "screen":
-					Screen.SetResolution((int)Seconds(Arg(args, 0)), (int)Seconds(Arg(args, 1)), true);
+					Screen.SetResolution((int)NumberIn(Arg(args, 0)), (int)NumberIn(Arg(args, 1)), true);
 					break;
 				case "show": Show(); break;
 				default: throw new ArgumentException(Help);
@@ -124,7 +124,7 @@ namespace BouHost
 		{
 			string name = Arg(args, at++);
 			float? x = Number(name);
-			if (x != null) return new Vector3(x.Value, Seconds(Arg(args, at++)), 0);
+			if (x != null) return new Vector3(x.Value, NumberIn(Arg(args, at++)), 0);
 			Camera camera = Camera.main;
 			GameObject target = Engine.SceneObjects
 				.Where(o => o.name == name && o.activeInHierarchy)
@@ -189,7 +189,7 @@ namespace BouHost
 			return float.TryParse(word, NumberStyles.Float, CultureInfo.InvariantCulture, out value) ? value : (float?)null;
 		}
 
-		static float Seconds(string word)
+		static float NumberIn(string word)
 		{
 			float? value = Number(word);
 			if (value == null) throw new ArgumentException("Not a number: " + word);

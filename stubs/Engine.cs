@@ -45,7 +45,7 @@ namespace UnityEngine.StandIn
 
 		public static IEnumerable<string> SceneNames { get { return scenes.Select(s => s.Key); } }
 
-		public static IEnumerable<GameObject> SceneObjects { get { return objects.Where(o => !o.template); } }
+		public static IEnumerable<GameObject> SceneObjects { get { return objects; } }
 
 		internal static void RequestLoad(string name)
 		{
@@ -127,7 +127,7 @@ namespace UnityEngine.StandIn
 
 		internal static void SendTo(GameObject go, string message, params object[] args)
 		{
-			if (go.destroyed || go.template || !go.activeInHierarchy) return;
+			if (go.destroyed || !go.activeInHierarchy) return;
 			foreach (Component c in go.components.ToList())
 			{
 				MonoBehaviour b = c as MonoBehaviour;
@@ -139,7 +139,7 @@ namespace UnityEngine.StandIn
 		{
 			List<MonoBehaviour> live = new List<MonoBehaviour>();
 			foreach (GameObject o in objects)
-				if (!o.template && o.activeInHierarchy)
+				if (o.activeInHierarchy)
 					foreach (Component c in o.components)
 					{
 						MonoBehaviour b = c as MonoBehaviour;
