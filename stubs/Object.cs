@@ -166,9 +166,6 @@ namespace UnityEngine
 			set { localPosition = (object)parentTransform == null ? value : value - parentTransform.position; }
 		}
 
-		public int childCount { get { return children.Count; } }
-		public Transform GetChild(int index) { return children[index]; }
-
 		internal void Adopt(Transform old)
 		{
 			parentTransform = old.parentTransform;

@@ -85,7 +85,6 @@ namespace UnityEngine
 		public static void LoadLevel(string name) { Engine.RequestLoad(name); }
 		public static void LoadLevel(int index) { Engine.RequestLoad(index); }
 		public static int loadedLevel { get { return Engine.SceneIndex; } }
-		public static string loadedLevelName { get { return Engine.SceneName; } }
 		public static void Quit() { Engine.QuitRequested = true; }
 	}
 
