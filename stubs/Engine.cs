@@ -135,16 +135,16 @@ namespace UnityEngine.StandIn
 			}
 		}
 
-		static List<MonoBehaviour> Live()
+		static List<MonoBehaviour> Live() { return Live<MonoBehaviour>().Where(b => b.enabled).ToList(); }
+
+		/// <summary>The components of type T on the scene's active objects, in creation order.</summary>
+		internal static List<T> Live<T>() where T : Component
 		{
-			List<MonoBehaviour> live = new List<MonoBehaviour>();
+			List<T> live = new List<T>();
 			foreach (GameObject o in objects)
 				if (o.activeInHierarchy)
 					foreach (Component c in o.components)
-					{
-						MonoBehaviour b = c as MonoBehaviour;
-						if (b != null && b.enabled) live.Add(b);
-					}
+						if (c is T) live.Add((T)c);
 			return live;
 		}
 

@@ -78,17 +78,7 @@ namespace UnityEngine
 			return best;
 		}
 
-		static List<T> Live<T>() where T : Component
-		{
-			List<T> live = new List<T>();
-			foreach (GameObject o in Engine.SceneObjects)
-				if (o.activeInHierarchy)
-					foreach (Component c in o.components)
-						if (c is T) live.Add((T)c);
-			return live;
-		}
-
-		static List<Collider2D> Colliders() { return Live<Collider2D>().Where(c => c.enabled).ToList(); }
+		static List<Collider2D> Colliders() { return Engine.Live<Collider2D>().Where(c => c.enabled).ToList(); }
 
 		static bool SameBody(GameObject a, GameObject b)
 		{
@@ -99,10 +89,10 @@ namespace UnityEngine
 
 		internal static void Step()
 		{
-			foreach (Rigidbody2D body in Live<Rigidbody2D>())
+			foreach (Rigidbody2D body in Engine.Live<Rigidbody2D>())
 				body.transform.position += (Vector3)(body.velocity * Time.deltaTime);
 			List<Collider2D> colliders = Colliders();
-			foreach (ParticleSystem spray in Live<ParticleSystem>())
+			foreach (ParticleSystem spray in Engine.Live<ParticleSystem>())
 			{
 				Vector2 center = (Vector2)spray.transform.position + spray.hitOffset;
 				foreach (Collider2D c in colliders)
