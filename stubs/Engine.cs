@@ -106,7 +106,7 @@ namespace UnityEngine.StandIn
 			}
 			foreach (MonoBehaviour b in Live()) if (b.started) Call(b, "Update");
 			foreach (Routine r in routines.ToList())
-				if (r.due <= Time.time && r.frame < FrameCount) Resume(r);
+				if (r.due <= Time.time && r.frame < FrameCount && routines.Contains(r)) Resume(r);
 			foreach (MonoBehaviour b in Live()) if (b.started) Call(b, "LateUpdate");
 			foreach (KeyValuePair<Object, float> d in destroys.Where(d => d.Value <= Time.time).ToList())
 			{
