@@ -11,9 +11,9 @@ public class AppPaused : MonoBehaviour
         // Only the hour is stored, so a session that reopens on a later day at an earlier hour is
         // not counted.
         PlayerPrefs.SetInt("AcilmaSaati", System.DateTime.Now.Hour);
-        // Focus events fire on both gaining and losing focus, so this penalty can apply more than
-        // once per absence. Values are not clamped, so they can leave 0 to 100.
-        if ((PlayerPrefs.GetInt("AcilmaSaati") > PlayerPrefs.GetInt("KapamaSaati")))
+        // The check is made only when focus comes back. Values are not clamped, so they can leave
+        // 0 to 100.
+        if (focusStatus && (PlayerPrefs.GetInt("AcilmaSaati") > PlayerPrefs.GetInt("KapamaSaati")))
         {
             PlayerPrefs.SetInt("uyku_yuzde", PlayerPrefs.GetInt("uyku_yuzde") + 50);
             PlayerPrefs.SetInt("oyun_yuzde", PlayerPrefs.GetInt("oyun_yuzde") - 50);
@@ -25,8 +25,8 @@ public class AppPaused : MonoBehaviour
     public virtual void OnApplicationPause(bool pauseStatus)
     {
         this.isPaused = pauseStatus;
-        // Records the hour when the app is paused or resumed. Resuming overwrites it too.
-        PlayerPrefs.SetInt("KapamaSaati", System.DateTime.Now.Hour);
+        // Records the hour when the app is paused; resuming leaves it as it is.
+        if (pauseStatus) PlayerPrefs.SetInt("KapamaSaati", System.DateTime.Now.Hour);
         Debug.Log(System.DateTime.Now);
     }
 }

@@ -342,19 +342,22 @@ public class HomeTests : GameTest
 	}
 
 	[Fact]
-	public void FocusInALaterHourThanTheLastPauseCostsNeeds()
+	public void ReturningInALaterHourThanTheAppLeftCostsNeeds()
 	{
 		StartAtHome();
-		int hour = DateTime.Now.Hour;
-		Assert.Equal(hour, Pref("KapamaSaati"));
-		PlayerPrefs.SetInt("KapamaSaati", hour - 1);
-		PlayerPrefs.SetInt("uyku_yuzde", 20);
 		Run("leave");
-		Assert.Equal(new[] { 70, 50, 50, 50 }, new[] { Pref("uyku_yuzde"), Pref("oyun_yuzde"), Pref("saglik_yuzde"), Pref("yemek_yuzde") });
-		Assert.Equal(hour, Pref("AcilmaSaati"));
-		Assert.Equal(hour, Pref("KapamaSaati"));
-		Run("return");
-		Assert.Equal(50, Pref("oyun_yuzde"));
-		Assert.True(Script<AppPaused>().isPaused);
+		Assert.Equal(DateTime.Now.Hour, Pref("KapamaSaati"));
+		PlayerPrefs.SetInt("KapamaSaati", DateTime.Now.Hour - 1);
+		string shown = Run("return", "show");
+		foreach (string need in new[] { "food \\n% 50", "health \\n% 50", "game \\n% 50", "sleep \\n% 100" }) Assert.Contains(need, shown);
+	}
+
+	[Fact]
+	public void ReturningInTheHourTheAppLeftChangesNothing()
+	{
+		StartAtHome();
+		PlayerPrefs.SetInt("KapamaSaati", DateTime.Now.Hour - 1);
+		Run("wait 1", "leave", "return");
+		Assert.Equal(new[] { 100, 100, 100, 100 }, new[] { Pref("uyku_yuzde"), Pref("oyun_yuzde"), Pref("saglik_yuzde"), Pref("yemek_yuzde") });
 	}
 }
