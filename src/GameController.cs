@@ -30,6 +30,9 @@ public class GameController : MonoBehaviour {
 	public int SkyChoice=1 ;
     public virtual void Start () {
 		
+		score_p = 0;
+		coin_p = 0;
+		gameover_b = false;
 		// Reads player.gameover_b, not this class's gameover_b, to decide whether to unpause.
 		if (player.gameover_b==false)
 		Time.timeScale = 1;

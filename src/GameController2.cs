@@ -56,9 +56,10 @@ public class GameController2 : MonoBehaviour
         // SpawnBird3 deliberately shares the kussaniye2 interval with SpawnBird2.
         Invoke("SpawnBird3", this.kussaniye2);
         this.miktar = 100;
-        // score and puan are static and outlive the scene; only score is reset here, so puan
-        // carries over from any earlier round.
+        // score, puan and Game_over are static and outlive the scene, so each round resets them.
         GameController2.score = 0;
+        GameController2.puan = 0;
+        GameController2.Game_over = false;
     }
 
     public virtual IEnumerator Switch()

@@ -47,14 +47,25 @@ public class PianoTests : GameTest
 		Assert.Equal(101, Pref("AnaPara"));
 		Assert.Equal("Score : 12", TextOf("Skor"));
 		Assert.Equal("+1", TextOf("Altin"));
+		Run("press MainMenu", "press Oyun", "press Game_4");
+		Assert.Equal("Score : 0", TextOf("Skor"));
+		Run("press Pause");
+		Assert.Equal(0, Time.timeScale);
+		Run("press Pause");
+		Assert.Equal(1, Time.timeScale);
+		TapTiles(10);
+		while (MusicPlaying()) Run("wait 0.02");
+		Run("wait 5");
+		Assert.Equal(new[] { 10, 1, 102 }, new[] { Pref("PianoBou_Score"), Pref("PianoBou_Coin"), Pref("AnaPara") });
 	}
 
 	[Fact]
 	public void ALowerScoreKeepsTheHighScore()
 	{
 		PlayerPrefs.SetInt("PianoBou_HighScore", 30);
-		GameController.score_p = 20;
 		Engine.LoadScene(4);
+		Run("wait 0.02");
+		GameController.score_p = 20;
 		Run("wait 5");
 		Assert.Equal(new[] { 20, 30 }, new[] { Pref("PianoBou_Score"), Pref("PianoBou_HighScore") });
 	}

@@ -63,6 +63,15 @@ public class ShootingTests : GameTest
 		Assert.Equal(new[] { 6, points, points, points / 30 }, new[] { Pref("Game"), Pref("ShootingBou_Score"), Pref("ShootingBou_HighScore"), Pref("ShootingBou_Coin") });
 		Assert.Equal(100 + points / 30, Pref("AnaPara"));
 		Assert.Equal("Bou is not a Sniper!", TextOf("Mesaj"));
+		Run("press MainMenu", "press Oyun", "press Game_6", "back");
+		Assert.Equal("Score : 0", TextOf("Skor"));
+		Assert.Equal(0, Time.timeScale);
+		Run("back");
+		while (GameController2.puan < 30) Shoot("select");
+		int second = (int)GameController2.puan;
+		Run("wait 100");
+		Assert.Equal(new[] { second, second / 30 }, new[] { Pref("ShootingBou_Score"), Pref("ShootingBou_Coin") });
+		Assert.Equal(100 + points / 30 + second / 30, Pref("AnaPara"));
 	}
 
 	[Theory]
