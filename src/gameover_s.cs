@@ -215,11 +215,12 @@ public class gameover_s : MonoBehaviour {
 			Application.LoadLevel("ShootingBou");
 		}else if(PlayerPrefs.GetInt("Game")==7)
 		{
-			// Games 7 to 10 load the Falling Bou scene without resetting the time scale or static
-			// fields.
-			Application.LoadLevel("fallingbou");
+			Time.timeScale = 1f;
+			Application.LoadLevel("CandyCrashBou");
 		}else if(PlayerPrefs.GetInt("Game")==8)
 		{
+			// Games 8 to 10 load the Falling Bou scene without resetting the time scale or static
+			// fields.
 			Application.LoadLevel("fallingbou");
 		}else if(PlayerPrefs.GetInt("Game")==9)
 		{

@@ -139,10 +139,11 @@ public class highscore : MonoBehaviour {
 			Application.LoadLevel("ShootingBou");
 		}else if(PlayerPrefs.GetInt("Game")==7)
 		{
-			// These branches load Falling Bou with no reset.
-			Application.LoadLevel("fallingbou");
+			Time.timeScale = 1f;
+			Application.LoadLevel("CandyCrashBou");
 		}else if(PlayerPrefs.GetInt("Game")==8)
 		{
+			// These branches load Falling Bou with no reset.
 			Application.LoadLevel("fallingbou");
 		}else if(PlayerPrefs.GetInt("Game")==9)
 		{

@@ -74,6 +74,10 @@ public class ResultScreenTests : GameTest
 		Assert.Contains("\"fallingbou\" is not part of this build", Run("press PlayAgain"));
 		Assert.Equal(new[] { 5, 0 }, new[] { player.hits_p, player.score_p });
 		Assert.Equal("GameOver", Engine.SceneName);
+		PlayerPrefs.SetInt("Game", 7);
+		Time.timeScale = 0;
+		Assert.Contains("\"CandyCrashBou\" is not part of this build", Run("press PlayAgain"));
+		Assert.Equal(1, Time.timeScale);
 	}
 
 	[Fact]
@@ -109,6 +113,10 @@ public class ResultScreenTests : GameTest
 		Assert.False(Player.Game_over);
 		Assert.Equal(1, Time.timeScale);
 		Engine.LoadScene(HighScoreScene);
+		PlayerPrefs.SetInt("Game", 7);
+		Time.timeScale = 0;
+		Assert.Contains("\"CandyCrashBou\" is not part of this build", Run("press PlayAgain"));
+		Assert.Equal(1, Time.timeScale);
 		Run("press AnotherGame");
 		Assert.Equal("GameSelectMenu", Engine.SceneName);
 	}
