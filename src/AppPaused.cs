@@ -7,7 +7,7 @@ public class AppPaused : MonoBehaviour
 
     public virtual void OnApplicationFocus(bool focusStatus)
     {
-        this.isPaused = focusStatus;
+        this.isPaused = !focusStatus;
         // Only the hour is stored, so a session that reopens on a later day at an earlier hour is
         // not counted.
         PlayerPrefs.SetInt("AcilmaSaati", System.DateTime.Now.Hour);

@@ -148,14 +148,15 @@ public class MainMenu_Duzen : MonoBehaviour
         
         Time.timeScale = 1;
         // OyunAcildi is 0 only before the first ever launch, so defaults are written once. With
-        // load set, every key is wiped, but OyunAcildi is written before the wipe, so yemekekle
-        // stays false unless this was also the first launch.
+        // load set, every key is wiped and the defaults are written again, as on a first launch.
         if (PlayerPrefs.GetInt("OyunAcildi")==0)
             yemekekle=b;
 
         PlayerPrefs.SetInt("OyunAcildi",1);
-        if(load==b)
+        if(load==b) {
             PlayerPrefs.DeleteAll();
+            yemekekle=b;
+        }
         
         // Grants 100 under "altin" once; the displayed balance reads "AnaPara" instead.
         if(PlayerPrefs.GetInt("oyunbasladi")==0) {
@@ -358,10 +359,12 @@ public class MainMenu_Duzen : MonoBehaviour
 
     /// <summary>
     /// Option 8 does not load a scene. It closes the shop and jumps to the dining room with the
-    /// fridge open.
+    /// fridge open. From the bedroom it first leaves it as the room buttons do, waking Bou.
     /// </summary>
     public void Shop_8() {
 
+        if(yatakodasi)
+            oncekiOda();
         shoppanel.SetActive(false);
         shop_t=false;
         yemekodasi=true;
@@ -1036,10 +1039,10 @@ if (yikaniyor==be)
                     PlayerPrefs.SetInt("yemek_yuzde",PlayerPrefs.GetInt("yemek_yuzde")+40);
                     
                     
-                // When this was the last unit (count now below 2 before the decrement settled,
-                // i.e. 0 or 1 left), pick another stocked food so the dining room does not keep
-                // showing an empty slot.
-                if(PlayerPrefs.GetInt("yemek"+PlayerPrefs.GetInt("siradakiyemek"))<2) {
+                // When this was the last unit (the count, already decremented, is now below 1),
+                // pick another stocked food so the dining room does not keep showing an empty
+                // slot.
+                if(PlayerPrefs.GetInt("yemek"+PlayerPrefs.GetInt("siradakiyemek"))<1) {
                 yemekdegisiyor=be;
                     CurrentIndex = 0;
                     while(CurrentIndex <156)
@@ -1114,8 +1117,7 @@ if (yikaniyor==be)
             karekter.transform.position = new Vector3(0f,-0.36f,0f);
             odaaksesuari.SetActive(false);
             oyunbuttonu.SetActive(true);
-            // Color takes components in 0..1, so values like 255 saturate to 1.
-            odaarkaplani.color = new Color(255f,0f,127f);
+            odaarkaplani.color = new Color32(255,0,127,255);
             odaismi.text="Game Room";
         }
         else if(yemekodasi==be)
@@ -1125,9 +1127,9 @@ if (yikaniyor==be)
             duseffectiyikama.SetActive(false);
             Yatak.SetActive(false);
             GeceLambasi.SetActive(false);
-            // Food and its counter stay hidden while the shop panel is open or the selected food
-            // is out of stock.
-            if(!shop_t && PlayerPrefs.GetInt("yemek"+PlayerPrefs.GetInt("siradakiyemek"))!=0) {
+            // Food and its counter stay hidden while the shop panel or the fridge is open or the
+            // selected food is out of stock.
+            if(!shop_t && !buzdolabiacik && PlayerPrefs.GetInt("yemek"+PlayerPrefs.GetInt("siradakiyemek"))!=0) {
                 this.yemek.SetActive(true);
                 yemekadedi.gameObject.SetActive(true);
             }
@@ -1227,9 +1229,10 @@ if (yikaniyor==be)
         else if(yatakodasi==be)
         {
             if(Uyuyor==be) {
-                // source.Play runs every frame, while the snore clip is queued once per sleep
-                // through playAudio.
-                source.Play();
+                // The sleep clip is started again only once it has stopped, while the snore clip
+                // is queued once per sleep through playAudio.
+                if(!source.isPlaying)
+                    source.Play();
                 if(playAudio) {
                     source.PlayOneShot(horlama);
                     playAudio=false;
@@ -1290,7 +1293,7 @@ if (yikaniyor==be)
             oyunbuttonu.SetActive(false);
             dolap.SetActive(false);
             odaaksesuari.SetActive(false);
-            odaarkaplani.color = new Color(153f,0f,153f);
+            odaarkaplani.color = new Color32(153,0,153,255);
             odaismi.text="BedRoom";
 
         }

@@ -18,7 +18,7 @@ public class Tile : MonoBehaviour {
         {
             gameObject.transform.position = new Vector3(gameObject.transform.position.x,
            gameObject.transform.position.y - 0.3f, gameObject.transform.position.z);
-        }else if (GameController.score_p > 100&& GameController.score_p < 200)
+        }else if (GameController.score_p >= 100&& GameController.score_p < 200)
     {
         gameObject.transform.position = new Vector3(gameObject.transform.position.x,
        gameObject.transform.position.y - 0.4f, gameObject.transform.position.z);
@@ -26,7 +26,7 @@ public class Tile : MonoBehaviour {
     {
         gameObject.transform.position = new Vector3(gameObject.transform.position.x,
        gameObject.transform.position.y - 0.5f, gameObject.transform.position.z);
-    }else if (GameController.score_p > 500 && GameController.score_p < 1000)
+    }else if (GameController.score_p >= 500 && GameController.score_p < 1000)
     {
         gameObject.transform.position = new Vector3(gameObject.transform.position.x,
        gameObject.transform.position.y - 0.8f, gameObject.transform.position.z);

@@ -31,6 +31,7 @@ public abstract class GameTest
 		GameController2.Game_over = false;
 		Player.score = 0;
 		Player.Game_over = GameOver.pause = false;
+		MainMenu_Duzen.yemekyiyor = MainMenu_Duzen.yikaniyor = false;
 		host = new Host();
 	}
 

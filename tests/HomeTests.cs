@@ -48,7 +48,7 @@ public class HomeTests : GameTest
 		StartAtHome();
 		string[] rooms = { "Game Room", "Dinning Room", "BathRoom", "Lab", "BedRoom" };
 		string[] shown = { "OyunButonu", "Buzdolabi", "Sabun", null, "GeceLambasi" };
-		Color[] colours = { new Color(255, 0, 127), new Color32(0x00, 0x33, 0x99, 0xe1), new Color(0, 255, 0), Color.red, new Color(153, 0, 153) };
+		Color[] colours = { new Color32(255, 0, 127, 255), new Color32(0x00, 0x33, 0x99, 0xe1), new Color(0, 255, 0), Color.red, new Color32(153, 0, 153, 255) };
 		for (int i = 1; i <= 5; i++)
 		{
 			Run("press siradakiOda");
@@ -199,19 +199,19 @@ public class HomeTests : GameTest
 	}
 
 	[Fact]
-	public void EatingDownToOneMovesToTheNearestOtherFood()
+	public void EatingTheLastUnitMovesToTheNearestOtherFood()
 	{
 		StartAtHome();
 		Stock(2, 2);
 		Stock(40, 1);
 		Run("press siradakiOda", "wait 0.1", "drag Yemek Bou", "wait 0.1");
 		Assert.Equal(1, Pref("yemek2"));
-		Assert.Equal("yemek_40", SpriteOf("Yemek"));
-		Run("drag Yemek Bou", "wait 0.1");
-		Assert.Equal(0, Pref("yemek40"));
 		Assert.Equal("yemek_2", SpriteOf("Yemek"));
 		Run("drag Yemek Bou", "wait 0.1");
 		Assert.Equal(0, Pref("yemek2"));
+		Assert.Equal("yemek_40", SpriteOf("Yemek"));
+		Run("drag Yemek Bou", "wait 0.1");
+		Assert.Equal(0, Pref("yemek40"));
 		Assert.Null(Shown("Yemek"));
 		Assert.Equal("Buy Food", TextOf("YemekAdedi"));
 	}

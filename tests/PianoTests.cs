@@ -72,7 +72,7 @@ public class PianoTests : GameTest
 
 	[Theory]
 	[InlineData(99, 0.3f)]
-	[InlineData(100, 0.5f)]
+	[InlineData(100, 0.4f)]
 	[InlineData(101, 0.4f)]
 	[InlineData(250, 0.5f)]
 	[InlineData(301, 0.5f)]
@@ -99,7 +99,7 @@ public class PianoTests : GameTest
 		GameController game = Script<GameController>();
 		Assert.Equal(100, GameController.score_p);
 		Assert.Equal(0, game.tileCount);
-		Assert.Equal(10 - 0.5f, game.SkyPanelGroup.transform.position.y, 3);
+		Assert.Equal(10 - 0.4f, game.SkyPanelGroup.transform.position.y, 3);
 		Assert.Equal(1, GameController.coin_p);
 		Hold(Vector3.zero, false);
 	}
