@@ -1,5 +1,4 @@
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [System.Serializable]
 public class GameOver : MonoBehaviour
@@ -58,8 +57,8 @@ public class GameOver : MonoBehaviour
         }
         // Labels are refreshed every frame, so they already show the new best score on the frame
         // it is saved.
-        HighScoreText.text = RuntimeServices.op_Addition("High Score : ", (object)PlayerPrefs.GetInt("highscore"));
-        YourScoreText.text = RuntimeServices.op_Addition("Your Score : ", (object)Player.score);
+        HighScoreText.text = "High Score : " + PlayerPrefs.GetInt("highscore");
+        YourScoreText.text = "Your Score : " + Player.score;
         if ((Player.Game_over == i))
         {
             // Saved only when strictly greater, so a tie leaves the stored value as it is.
