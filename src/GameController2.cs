@@ -71,7 +71,6 @@ public class GameController2 : MonoBehaviour
 
     public virtual void Update()
     {
-        var active = true;
         // Escape flips pause and toggles timeScale between 0 and 1; while Game_over is set, Escape
         // is ignored.
         if (!this.pause)
@@ -97,7 +96,7 @@ public class GameController2 : MonoBehaviour
         }
         else
         {
-            if ((this.pause == active))
+            if (this.pause)
             {
                 if (Input.GetKeyDown(KeyCode.Escape))
                 {
@@ -183,7 +182,7 @@ public class GameController2 : MonoBehaviour
 
                     // In the bonus phase hit birds freeze in place for 10 seconds instead of
                     // dropping.
-                    if (this.bonus == active)
+                    if (this.bonus)
                     {
                         var velocity = hit.collider.GetComponent<Collider2D>().gameObject.GetComponent<Rigidbody2D>().velocity;
                         velocity.y = 0;

@@ -17,7 +17,6 @@ public class GameOver : MonoBehaviour
     
     public virtual void Update()
     {
-        bool i = true;
         if (Input.GetMouseButtonDown(0))
         {
             // A zero-length ray from the clicked world point returns whichever 2D collider lies
@@ -59,7 +58,7 @@ public class GameOver : MonoBehaviour
         // it is saved.
         HighScoreText.text = "High Score : " + PlayerPrefs.GetInt("highscore");
         YourScoreText.text = "Your Score : " + Player.score;
-        if ((Player.Game_over == i))
+        if (Player.Game_over)
         {
             // Saved only when strictly greater, so a tie leaves the stored value as it is.
             if ((Player.score > PlayerPrefs.GetInt("highscore")))
@@ -89,7 +88,7 @@ public class GameOver : MonoBehaviour
                 }
             }
             else
-                if ((pause == i))
+                if (pause)
                 {
                     if (Input.GetKeyDown(KeyCode.Escape))
                     {

@@ -143,19 +143,18 @@ public class MainMenu_Duzen : MonoBehaviour
     
     public void Start() //Start is called only once
     {
-        bool b = true;
 
         
         Time.timeScale = 1;
         // OyunAcildi is 0 only before the first ever launch, so defaults are written once. With
         // load set, every key is wiped and the defaults are written again, as on a first launch.
         if (PlayerPrefs.GetInt("OyunAcildi")==0)
-            yemekekle=b;
+            yemekekle=true;
 
         PlayerPrefs.SetInt("OyunAcildi",1);
-        if(load==b) {
+        if(load) {
             PlayerPrefs.DeleteAll();
-            yemekekle=b;
+            yemekekle=true;
         }
         
         // Grants 100 under "altin" once; the displayed balance reads "AnaPara" instead.
@@ -165,7 +164,7 @@ public class MainMenu_Duzen : MonoBehaviour
         }
         // First-launch defaults: equip the first item of each of the five 13-key shop blocks (0,
         // 13, 26, 39, 52) and fill every stat and the money balance to 100.
-        if(yemekekle==b) 
+        if(yemekekle) 
         {
             PlayerPrefs.SetInt("Shop"+0,2);
             PlayerPrefs.SetInt("Shop"+13,2);
@@ -186,32 +185,31 @@ public class MainMenu_Duzen : MonoBehaviour
     /// bedroom also wakes the pet and stops its sleep sound and animation.
     /// </summary>
     public void siradakiOda() {
-        bool b = true;
 
         uyari.gameObject.SetActive(false);
         uyari_panel.SetActive(false);
-        if(oyunodasi ==b) {
-            yemekodasi=b;
+        if(oyunodasi) {
+            yemekodasi=true;
             oyunodasi=false;
         }
-        else if(yemekodasi==b)
+        else if(yemekodasi)
         {
             yemekodasi=false;
-            banyo=b;
+            banyo=true;
         }
-        else if(banyo==b)
+        else if(banyo)
         {
             banyo=false;
-            laboratuvar=b;
+            laboratuvar=true;
         }
-        else if(laboratuvar==b)
+        else if(laboratuvar)
         {
-            yatakodasi=b;
+            yatakodasi=true;
             laboratuvar=false;
         }
-        else if(yatakodasi==b) {
+        else if(yatakodasi) {
             yatakodasi=false;
-            playAudio = b;
+            playAudio = true;
             source.Stop();
             anim.enabled = false;
             UykuArka.SetActive(false);
@@ -219,7 +217,7 @@ public class MainMenu_Duzen : MonoBehaviour
             Uykukapagi2.SetActive(false);
             anim.SetBool("uyuyo",false);
             Uyuyor=false;
-            oyunodasi=b;
+            oyunodasi=true;
         }
     }
 
@@ -227,27 +225,26 @@ public class MainMenu_Duzen : MonoBehaviour
     /// Reverse of siradakiOda. Leaving the bedroom toward the lab wakes the pet the same way.
     /// </summary>
     public void oncekiOda() {
-        bool b = true;
         uyari.gameObject.SetActive(false);
         uyari_panel.SetActive(false);
-        if(oyunodasi==b) {
-            yatakodasi=b;
+        if(oyunodasi) {
+            yatakodasi=true;
             oyunodasi=false;
         }
-        else if(yemekodasi==b) {
+        else if(yemekodasi) {
             yemekodasi=false;
-            oyunodasi=b;
+            oyunodasi=true;
         }
-        else if(banyo==b) {
+        else if(banyo) {
             banyo=false;
-            yemekodasi=b;
+            yemekodasi=true;
         }
-        else if(laboratuvar==b) {
-            banyo=b;
+        else if(laboratuvar) {
+            banyo=true;
             laboratuvar=false;
         }
-        else if(yatakodasi==b) {
-            playAudio = b;
+        else if(yatakodasi) {
+            playAudio = true;
             source.Stop();
             anim.enabled = false;
             UykuArka.SetActive(false);
@@ -256,7 +253,7 @@ public class MainMenu_Duzen : MonoBehaviour
             anim.SetBool("uyuyo",false);
             Uyuyor=false;
             yatakodasi=false;
-            laboratuvar=b;
+            laboratuvar=true;
         }
 
     }
@@ -589,7 +586,6 @@ public class MainMenu_Duzen : MonoBehaviour
     }
 
     public void Update() {
-bool be = true;
         Debug.Log(Screen.height);
 
         
@@ -705,7 +701,7 @@ bool be = true;
         // Fridge panel visibility is applied every frame from buzdolabiacik, so setting the flag
         // is enough to open or close it. The title is only shown on screens taller than 590
         // pixels.
-        if(buzdolabiacik == be) {
+        if(buzdolabiacik) {
             if(Screen.height>590)
                 buzdolabiyazi.SetActive(true);
             buzdolabiarka.SetActive(true);
@@ -754,7 +750,7 @@ Vector3 mousePosition = Input.mousePosition;
         // release, so dragging continues even when the pointer leaves the collider.
         if (Input.GetMouseButton(0))
         {
-            if(yemekyiyor==be && !yemekyemeanimesi) 
+            if(yemekyiyor && !yemekyemeanimesi) 
             {
                 // Shop keys 0..12 hold the character colour slot. The last key with value 2 wins,
                 // so each sprite array indexed here needs at least 13 entries.
@@ -768,35 +764,35 @@ Vector3 mousePosition = Input.mousePosition;
             if(hit.collider!=null)
             {
                 if(hit.collider.GetComponent<Collider2D>().gameObject.tag=="yemek")
-                    almouseyi=be;
+                    almouseyi=true;
                 if(hit.collider.GetComponent<Collider2D>().gameObject.tag =="fridge")
-                        buzdolabiacik=be;
+                        buzdolabiacik=true;
                 if(hit.collider.GetComponent<Collider2D>().gameObject.tag =="dusbasligi")
-                    dusbasligihareket=be;
+                    dusbasligihareket=true;
                 if(hit.collider.GetComponent<Collider2D>().gameObject.tag =="sabun")
-                    sabunhareket=be;
+                    sabunhareket=true;
             }
-            if (dusbasligihareket==be)
+            if (dusbasligihareket)
             {
                 // z = 9 sets how far in front of the camera the screen point is projected, so the
                 // dragged object stays in the 2D plane the camera sees.
                 mousePosition.z = 9;
                 // Ses2 makes the shower sound start once per drag; it is re-armed on release.
-                if(Ses2==be) {
+                if(Ses2) {
                     Ses.Play();
                     Ses.PlayOneShot(deneme2);
                     Ses2=false;
                 }
-                duseffectiyikama.SetActive(be);
+                duseffectiyikama.SetActive(true);
                 dusbasligi.transform.position = Camera.main.ScreenToWorldPoint(mousePosition);
             }
-            if (sabunhareket==be)
+            if (sabunhareket)
             {
                 mousePosition.z = 9;
                 sabun.transform.position = Camera.main.ScreenToWorldPoint(mousePosition);
 // Foam spawns only while yikaniyor is set and the pointer lies inside x in (-1, 1), y in (-1.5, 1)
 // in world units. This uses a Camera on this same GameObject, not Camera.main.
-if (yikaniyor==be)
+if (yikaniyor)
 {
    
     Vector3 clicked = Input.mousePosition;
@@ -814,7 +810,7 @@ if (yikaniyor==be)
     }
 }
             }
-            if (almouseyi==be)
+            if (almouseyi)
             {
                 mousePosition.z = 9;
                 this.yemek.transform.position = Camera.main.ScreenToWorldPoint(mousePosition);
@@ -822,7 +818,7 @@ if (yikaniyor==be)
         }
         else if (Input.GetMouseButtonUp(0)) 
         {
-            if(dusbasligihareket==be)
+            if(dusbasligihareket)
             {
                 dusbasligihareket=false;
                 dusbasligi.transform.position = new Vector3(-2.51f, -4.31f, 0);
@@ -830,7 +826,7 @@ if (yikaniyor==be)
                 Ses.Stop();
                 duseffectiyikama.SetActive(false);
             }
-            if (sabunhareket==be)
+            if (sabunhareket)
             {
                 sabunhareket=false;
                 sabun.transform.position = new Vector3(00.00f, -4.31f, 0);
@@ -840,13 +836,13 @@ if (yikaniyor==be)
             if(hit.collider != null)
             {
                 if(hit.collider.GetComponent<Collider2D>().gameObject.tag=="Lamba") {
-                    if(Uyuyor==be)
+                    if(Uyuyor)
                         Uyuyor=false;
                     else
-                        Uyuyor=be;
+                        Uyuyor=true;
                 }
             }
-            if(yemekyiyor==be) 
+            if(yemekyiyor) 
             {
                 // Eating consumes one unit of the selected food. The count is read and written
                 // back through PlayerPrefs, so it can go negative if the key was already 0.
@@ -1043,7 +1039,7 @@ if (yikaniyor==be)
                 // pick another stocked food so the dining room does not keep showing an empty
                 // slot.
                 if(PlayerPrefs.GetInt("yemek"+PlayerPrefs.GetInt("siradakiyemek"))<1) {
-                yemekdegisiyor=be;
+                yemekdegisiyor=true;
                     CurrentIndex = 0;
                     while(CurrentIndex <156)
                     {
@@ -1099,7 +1095,7 @@ if (yikaniyor==be)
 
         // Scene layout is reapplied every frame from the room flags; exactly one flag should be
         // true, checked in this order.
-        if(oyunodasi==be) {
+        if(oyunodasi) {
             sabun.SetActive(false);
             for(CurrentIndex=0;CurrentIndex<13;CurrentIndex++) {
                 if(PlayerPrefs.GetInt("Shop"+CurrentIndex)==2 ) {
@@ -1120,7 +1116,7 @@ if (yikaniyor==be)
             odaarkaplani.color = new Color32(255,0,127,255);
             odaismi.text="Game Room";
         }
-        else if(yemekodasi==be)
+        else if(yemekodasi)
         {
             sabun.SetActive(false);
             dusbasligi.SetActive(false);
@@ -1192,7 +1188,7 @@ if (yikaniyor==be)
                 odaismi.text="Dinning Room";
             }
         }
-        else if(banyo==be)
+        else if(banyo)
         { if(!shop_t) {
                 sabun.SetActive(true);
                 dusbasligi.SetActive(true);
@@ -1210,7 +1206,7 @@ if (yikaniyor==be)
             odaarkaplani.color = new Color(0f,255f,0f);
             odaismi.text="BathRoom";
         }
-        else if(laboratuvar==be)
+        else if(laboratuvar)
         {
             sabun.SetActive(false);
             dusbasligi.SetActive(false);
@@ -1226,9 +1222,9 @@ if (yikaniyor==be)
             odaarkaplani.color = Color.red;
             odaismi.text="Lab";
         }
-        else if(yatakodasi==be)
+        else if(yatakodasi)
         {
-            if(Uyuyor==be) {
+            if(Uyuyor) {
                 // The sleep clip is started again only once it has stopped, while the snore clip
                 // is queued once per sleep through playAudio.
                 if(!source.isPlaying)
@@ -1238,11 +1234,11 @@ if (yikaniyor==be)
                     playAudio=false;
                 }
                 
-                anim.enabled=be;
-                UykuArka.SetActive(be);    
-                Uykukapagi1.SetActive(be);
-                Uykukapagi2.SetActive(be);
-                anim.SetBool("uyuyo",be);
+                anim.enabled=true;
+                UykuArka.SetActive(true);    
+                Uykukapagi1.SetActive(true);
+                Uykukapagi2.SetActive(true);
+                anim.SetBool("uyuyo",true);
 
                 // Sleep gains 2 percent each time 100 seconds of sleeping accumulate; waking
                 // resets the timer, so partial progress is lost.
@@ -1256,7 +1252,7 @@ if (yikaniyor==be)
             }
             else {
                 uykuzamani=100;
-                playAudio=be;
+                playAudio=true;
                 source.Stop();
                 anim.enabled=false;
                 UykuArka.SetActive(false);    

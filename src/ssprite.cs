@@ -22,9 +22,8 @@ public class ssprite : MonoBehaviour
 
     public virtual void Update()
     {
-        var expected = true;
         // Degisim is a static flag shared by every ssprite, so all live sprites switch together.
-        if (GameController2.Degisim == expected)
+        if (GameController2.Degisim)
         {
             UnityEngine.Debug.Log("değişti.");
             ((SpriteRenderer)this.GetComponent(typeof(SpriteRenderer))).sprite = this.kusSprite;
