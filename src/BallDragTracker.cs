@@ -23,10 +23,8 @@ public class BallDragTracker : MonoBehaviour {
     // Update is called once per frame
     public virtual void Update () {
 	 if ( Input.GetMouseButtonDown(0) ){
-        RaycastHit2D hit = Physics2D.Raycast( (Vector2)Camera.main.ScreenToWorldPoint(Input.mousePosition),
+        RaycastHit2D hit = Physics2D.Raycast( Camera.main.ScreenToWorldPoint(Input.mousePosition),
 							Vector2.zero );
-
-		var rot = Quaternion.FromToRotation(Vector2.up, hit.normal);
  
 			// The Debug.Log is the only statement governed by this if; lastPos is reset on every
 			// press, whether or not a ball was hit.

@@ -156,9 +156,8 @@ public class GameController : MonoBehaviour {
     {
 		tileCount += 1;
       
-       GameObject newSpawn;
         // The copy is made before the panel choice, so it keeps the previous panel's active state.
-        newSpawn = Instantiate(SkyPanelGroup);
+        Instantiate(SkyPanelGroup);
 		
 		// The int overload excludes the maximum, so SkyChoice is 1 to 4 and the default case never
 		// runs.

@@ -160,7 +160,7 @@ public class GameController2 : MonoBehaviour
         this.sure.text = ("Time : " + this.miktar);
         if (Input.GetMouseButtonDown(0))
         {
-            ((AudioSource)this.GetComponent(typeof(AudioSource))).PlayOneShot(this.shoot);
+            this.GetComponent<AudioSource>().PlayOneShot(this.shoot);
             // A zero-direction raycast returns the collider under the tapped world point.
             var hit = Physics2D.Raycast(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
             var rotation = Quaternion.FromToRotation(Vector2.up, hit.normal);
@@ -168,7 +168,7 @@ public class GameController2 : MonoBehaviour
             {
                 if (hit.collider.GetComponent<Collider2D>().gameObject.tag == "select")
                 {
-                    ((AudioSource)this.GetComponent(typeof(AudioSource))).PlayOneShot(this.scoresound);
+                    this.GetComponent<AudioSource>().PlayOneShot(this.scoresound);
                     // Matched by clone name, so renaming the kus_1 prefab drops its 50-point value
                     // to 10.
                     if (hit.collider.GetComponent<Collider2D>().gameObject.name == "kus_1(Clone)")

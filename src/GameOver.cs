@@ -21,7 +21,7 @@ public class GameOver : MonoBehaviour
         {
             // A zero-length ray from the clicked world point returns whichever 2D collider lies
             // under the cursor.
-            RaycastHit2D hit = Physics2D.Raycast(((Vector2)(Camera.main.ScreenToWorldPoint(Input.mousePosition))), Vector2.zero);
+            RaycastHit2D hit = Physics2D.Raycast(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
             if ((hit.collider != null))
             {
                 if ((hit.collider.GetComponent<Collider2D>().gameObject.tag == "menu"))

@@ -806,7 +806,7 @@ if (yikaniyor)
     {
 
         Debug.Log("x "+v.x + " y "+v.y);
-    GameObject toplama =(GameObject) Instantiate(kopuk,v,Quaternion.identity);
+    Instantiate(kopuk,v,Quaternion.identity);
     }
 }
             }

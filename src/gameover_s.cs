@@ -157,8 +157,8 @@ public class gameover_s : MonoBehaviour {
 		
 		 // These are set every frame, so portrait mode and the awake screen are held while this
 		 // scene is open.
-		 Screen.sleepTimeout = (int)SleepTimeout.NeverSleep;
-         Screen.orientation = (ScreenOrientation)ScreenOrientation.Portrait;
+		 Screen.sleepTimeout = SleepTimeout.NeverSleep;
+         Screen.orientation = ScreenOrientation.Portrait;
 	}
 	
 	/// <summary>

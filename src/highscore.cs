@@ -23,8 +23,8 @@ public class highscore : MonoBehaviour {
     /// without reloading the scene.
     /// </summary>
     public virtual void Update() {
-		Screen.sleepTimeout = (int)SleepTimeout.NeverSleep;
-        Screen.orientation = (ScreenOrientation)ScreenOrientation.Portrait;
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
+        Screen.orientation = ScreenOrientation.Portrait;
 		
 		// The scale factor is only ever raised here and is not set back on smaller screens.
 		if(Screen.height>1000)

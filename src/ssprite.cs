@@ -26,7 +26,7 @@ public class ssprite : MonoBehaviour
         if (GameController2.Degisim)
         {
             UnityEngine.Debug.Log("değişti.");
-            ((SpriteRenderer)this.GetComponent(typeof(SpriteRenderer))).sprite = this.kusSprite;
+            this.GetComponent<SpriteRenderer>().sprite = this.kusSprite;
         }
     }
 

@@ -83,12 +83,6 @@ namespace UnityEngine
 			return found.ToArray();
 		}
 
-		public Component GetComponent(Type type)
-		{
-			foreach (Component c in components) if (type.IsInstanceOfType(c)) return c;
-			return null;
-		}
-
 		public T AddComponent<T>() where T : Component, new() { return (T)AddComponent(typeof(T)); }
 
 		public Component AddComponent(Type type)
@@ -123,7 +117,6 @@ namespace UnityEngine
 		public string tag { get { return owner.tag; } set { owner.tag = value; } }
 		public override string name { get { return owner.name; } set { owner.name = value; } }
 		public T GetComponent<T>() { return owner.GetComponent<T>(); }
-		public Component GetComponent(Type type) { return owner.GetComponent(type); }
 	}
 
 	public class Behaviour : Component
