@@ -34,7 +34,7 @@ public class BlinkingEyes : MonoBehaviour {
 	public virtual void Update() {
 		if (Time.time >= nextBlink) {
 			// Starting nextBlink at zero makes the first blink happen on the first frame.
-			nextBlink = Time.time + UnityEngine.Random.Range(2f, 4f);
+			nextBlink = Time.time + UnityEngine.Random.Range(nextBlinkm, nextBlinkmax);
 			StartCoroutine(blink());
 		}
 	}

@@ -70,8 +70,7 @@ public class GameController : MonoBehaviour {
 	}
 	// Update is called once per frame
 	public virtual void Update () {
-		// -1 is Unity's SleepTimeout.NeverSleep, keeping the screen awake during play.
-		Screen.sleepTimeout = -1;
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
         // Spawns one batch per frame until 101 exist; Invoke with 0 delay runs it on the next
         // frame.
         if (tileCount<101)

@@ -1089,8 +1089,7 @@ if (yikaniyor)
 
 
 
-        // -1 stops the screen from dimming while this scene runs.
-        Screen.sleepTimeout = -1;
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
         Screen.orientation=ScreenOrientation.Portrait;
 
         // Scene layout is reapplied every frame from the room flags; exactly one flag should be
