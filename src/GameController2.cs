@@ -77,7 +77,7 @@ public class GameController2 : MonoBehaviour
         {
             if (Input.GetKeyDown(KeyCode.Escape))
             {
-                if ((!GameController2.Game_over))
+                if (!GameController2.Game_over)
                 {
                     this.pause = true;
                     if (Time.timeScale == 1)
@@ -100,7 +100,7 @@ public class GameController2 : MonoBehaviour
             {
                 if (Input.GetKeyDown(KeyCode.Escape))
                 {
-                    if ((!GameController2.Game_over))
+                    if (!GameController2.Game_over)
                     {
                         this.pause = false;
                         if (Time.timeScale == 1)
@@ -144,7 +144,7 @@ public class GameController2 : MonoBehaviour
                 }
                 else
                 {
-                    if ((this.canavar > 3))
+                    if (this.canavar > 3)
                     {
                         GameOver();
                     }
@@ -255,7 +255,7 @@ public class GameController2 : MonoBehaviour
     {
         // The bands are exclusive at both ends: 30 to 60, 10 to 30, 0 to 10. Exact boundary values
         // fall through, so at exactly 10 or 30 nothing changes that frame.
-        if (((!(this.miktar >= 60)) && (!(this.miktar <= 30))))
+        if (this.miktar < 60 && this.miktar > 30)
         {
             GameController2.score = 3;
             this.kussaniye_Max = 3;
@@ -268,7 +268,7 @@ public class GameController2 : MonoBehaviour
         }
         else
         {
-            if (((!(this.miktar >= 30)) && (!(this.miktar <= 10))))
+            if (this.miktar < 30 && this.miktar > 10)
             {
                 GameController2.score = 6;
                 this.kussaniye_Max = 2;
@@ -283,7 +283,7 @@ public class GameController2 : MonoBehaviour
             {
                 // The last 10 seconds turn on bonus and slow birds to speed 1. bonus is never
                 // turned off again here.
-                if (((!(this.miktar >= 10)) && (!(this.miktar <= 0))))
+                if (this.miktar < 10 && this.miktar > 0)
                 {
                     GameController2.score = -9;
                     this.bonus = true;
@@ -291,7 +291,7 @@ public class GameController2 : MonoBehaviour
                 else
                 {
                     // Ends the game once time goes negative. Exactly 0 does not end it.
-                    if ((!(this.miktar >= 0)))
+                    if (this.miktar < 0)
                     {
                         GameOver();
                     }
@@ -306,7 +306,7 @@ public class GameController2 : MonoBehaviour
     public virtual void Pause()
     {
         Debug.Log("pause");
-        if ((!GameController2.Game_over))
+        if (!GameController2.Game_over)
         {
             if (Time.timeScale == 1)
             {
@@ -326,14 +326,14 @@ public class GameController2 : MonoBehaviour
     {
         // The Game value tags which minigame the GameOver scene is reporting on.
         PlayerPrefs.SetInt("Game", 6);
-        PlayerPrefs.SetInt("ShootingBou_Score", ((int)GameController2.puan));
+        PlayerPrefs.SetInt("ShootingBou_Score", (int)GameController2.puan);
         // A missing key reads as 0, so the first positive score becomes the high score.
-        if ((PlayerPrefs.GetInt("ShootingBou_HighScore") < GameController2.puan))
+        if (PlayerPrefs.GetInt("ShootingBou_HighScore") < GameController2.puan)
         {
-            PlayerPrefs.SetInt("ShootingBou_HighScore", ((int)GameController2.puan));
+            PlayerPrefs.SetInt("ShootingBou_HighScore", (int)GameController2.puan);
         }
         // Coins are truncated: 95 points gives 3 coins.
-        PlayerPrefs.SetInt("ShootingBou_Coin", ((int)(GameController2.puan / 30)));
+        PlayerPrefs.SetInt("ShootingBou_Coin", (int)(GameController2.puan / 30));
         GameController2.Game_over = true;
         // Freezes time before the scene load. The next round's Start sets timeScale back to 1.
         Time.timeScale = 0;

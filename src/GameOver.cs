@@ -22,9 +22,9 @@ public class GameOver : MonoBehaviour
             // A zero-length ray from the clicked world point returns whichever 2D collider lies
             // under the cursor.
             RaycastHit2D hit = Physics2D.Raycast(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
-            if ((hit.collider != null))
+            if (hit.collider != null)
             {
-                if ((hit.collider.GetComponent<Collider2D>().gameObject.tag == "menu"))
+                if (hit.collider.GetComponent<Collider2D>().gameObject.tag == "menu")
                 {
                     // Score, game-over and pause state are static, so they must be reset before
                     // loading a scene or the new scene would start over or paused.
@@ -40,7 +40,7 @@ public class GameOver : MonoBehaviour
                     HighScoreText.enabled = false;
                     Application.LoadLevel("menu");
                 }
-                if ((hit.collider.GetComponent<Collider2D>().gameObject.tag == "retry"))
+                if (hit.collider.GetComponent<Collider2D>().gameObject.tag == "retry")
                 {
                     Player.Game_over = false;
                     Player.score = 0;
@@ -61,7 +61,7 @@ public class GameOver : MonoBehaviour
         if (Player.Game_over)
         {
             // Saved only when strictly greater, so a tie leaves the stored value as it is.
-            if ((Player.score > PlayerPrefs.GetInt("highscore")))
+            if (Player.score > PlayerPrefs.GetInt("highscore"))
                 PlayerPrefs.SetInt("highscore", Player.score);
             // These run every frame while the game is over, holding time at zero and the overlay
             // shown.

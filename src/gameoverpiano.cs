@@ -14,7 +14,7 @@ public class gameoverpiano : MonoBehaviour
     {
         // Fires once this object falls more than 15 units below Ceiling. It keeps firing every
         // frame after that until the scene changes.
-        if ((!(this.Ceiling.transform.position.y - 15 <= this.gameObject.transform.position.y)))
+        if (this.Ceiling.transform.position.y - 15 > this.gameObject.transform.position.y)
         {
             GameOver();
         }
@@ -25,7 +25,7 @@ public class gameoverpiano : MonoBehaviour
         PlayerPrefs.SetInt("Game", 4);
         // The score and coins come from GameController's static fields, not from this object.
         PlayerPrefs.SetInt("PianoBou_Score", GameController.score_p);
-        if ((PlayerPrefs.GetInt("PianoBou_HighScore") < GameController.score_p))
+        if (PlayerPrefs.GetInt("PianoBou_HighScore") < GameController.score_p)
         {
             PlayerPrefs.SetInt("PianoBou_HighScore", GameController.score_p);
         }
