@@ -12,7 +12,7 @@ public class GameController2 : MonoBehaviour
     public GameObject sabit;
     public float miktar;
     [System.NonSerialized]
-    public static float score;
+    public static float hizFarki;
     public GameObject kotusabit;
     public float kussaniye = 1;
     public Text score_t;
@@ -56,8 +56,8 @@ public class GameController2 : MonoBehaviour
         // SpawnBird3 deliberately shares the kussaniye2 interval with SpawnBird2.
         Invoke("SpawnBird3", this.kussaniye2);
         this.miktar = 100;
-        // score, puan and Game_over are static and outlive the scene, so each round resets them.
-        GameController2.score = 0;
+        // hizFarki, puan and Game_over are static and outlive the scene, so each round resets them.
+        GameController2.hizFarki = 0;
         GameController2.puan = 0;
         GameController2.Game_over = false;
     }
@@ -257,7 +257,7 @@ public class GameController2 : MonoBehaviour
         // fall through, so at exactly 10 or 30 nothing changes that frame.
         if (this.miktar < 60 && this.miktar > 30)
         {
-            GameController2.score = 3;
+            GameController2.hizFarki = 3;
             this.kussaniye_Max = 3;
             this.kussaniye_Min = 0.8f;
             this.kussaniye2_Max = 7;
@@ -270,7 +270,7 @@ public class GameController2 : MonoBehaviour
         {
             if (this.miktar < 30 && this.miktar > 10)
             {
-                GameController2.score = 6;
+                GameController2.hizFarki = 6;
                 this.kussaniye_Max = 2;
                 this.kussaniye_Min = 0.3f;
                 this.kussaniye2_Max = 4;
@@ -285,7 +285,7 @@ public class GameController2 : MonoBehaviour
                 // turned off again here.
                 if (this.miktar < 10 && this.miktar > 0)
                 {
-                    GameController2.score = -9;
+                    GameController2.hizFarki = -9;
                     this.bonus = true;
                 }
                 else

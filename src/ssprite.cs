@@ -32,9 +32,9 @@ public class ssprite : MonoBehaviour
 
     public virtual void FixedUpdate()
     {
-        // GameController2.score works as a speed offset here, set by difficulty bands: 10+3=13,
+        // GameController2.hizFarki is the speed offset set by the difficulty bands: 10+3=13,
         // 10+6=16, 10-9=1 in the last stretch.
-        var speedX = 10 + GameController2.score;
+        var speedX = 10 + GameController2.hizFarki;
         var velocity = this.GetComponent<Rigidbody2D>().velocity;
         velocity.x = speedX;
         this.GetComponent<Rigidbody2D>().velocity = velocity;

@@ -27,7 +27,7 @@ public abstract class GameTest
 		// The round state of a fresh install: the scripts' statics outlive scenes, not the process.
 		GameController.score_p = GameController.coin_p = 0;
 		GameController.gameover_b = GameController.MusicOn = false;
-		GameController2.puan = GameController2.score = 0;
+		GameController2.puan = GameController2.hizFarki = 0;
 		GameController2.Game_over = false;
 		Player.score = 0;
 		Player.Game_over = GameOver.pause = false;
